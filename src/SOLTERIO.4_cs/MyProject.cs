@@ -25,7 +25,21 @@ namespace SOLTERIO._4.My
             {
                 if (Instance == null || Instance.IsDisposed)
                 {
-                    return new T();
+                    Instance = new T();
+                    // Closing the last window shown ends the program: the hidden login window would keep it running.
+                    Instance.FormClosed += (sender, e) =>
+                    {
+                        foreach (Form Shown in Application.OpenForms)
+                        {
+                            if (Shown != sender && Shown.Visible)
+                            {
+                                return;
+                            }
+                        }
+
+                        Application.Exit();
+                    };
+                    return Instance;
                 }
 
                 return Instance;

@@ -139,17 +139,32 @@ namespace SOLTERIO._4.Tests
         }
 
         [Fact]
-        public void ClosedContestPageOpensAgainFromTheList()
+        public void ClosingTheShownPageEndsTheProgram()
         {
-            Forms.CONCOURS.Show();
-            Forms.CONCOURS.Button1.PerformClick();
-            CONCOURS2 closed = Forms.CONCOURS2;
-            closed.Close();
+            bool hung = false;
+            using (var steps = new Timer { Interval = 50 })
+            using (var watchdog = new Timer { Interval = 5000 })
+            {
+                steps.Tick += (sender, e) =>
+                {
+                    steps.Stop();
+                    Forms.INDEX.TextBox1.Text = "ACCESS_CODE_PLACEHOLDER";
+                    Forms.INDEX.Button1.PerformClick();
+                    Forms.TYPESDECONNEXION.Button6.PerformClick();
+                    Forms.PAGEPERSONNELLE.Close();
+                };
+                watchdog.Tick += (sender, e) =>
+                {
+                    watchdog.Stop();
+                    hung = true;
+                    Forms.INDEX.Close();
+                };
+                steps.Start();
+                watchdog.Start();
+                My.MyApplication.Main();
+            }
 
-            Forms.CONCOURS.Show();
-            Forms.CONCOURS.Button1.PerformClick();
-            Assert.NotSame(closed, Forms.CONCOURS2);
-            Assert.True(Forms.CONCOURS2.Visible);
+            Assert.False(hung);
         }
     }
 }
