@@ -39,7 +39,6 @@ namespace SOLTERIO._4.My
 
                         Application.Exit();
                     };
-                    return Instance;
                 }
 
                 return Instance;
